@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class BallMovement : MonoBehaviour {
+    public void ResetBall(){
+        this.transform.position = Vector3.zero;
+    }
+}
