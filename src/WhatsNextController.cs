@@ -36,9 +36,7 @@ public class WhatsNextController : MonoBehaviour {
             this.timer -= Time.deltaTime;
         }
 
-        // Runs only once the two-second delay from ResetGame or ShowWinScreen has elapsed. LOST
-        // returns to IDLE, but SUCCESSFUL never does, so its activations repeat every frame while
-        // this object stays active.
+        // Runs only once the two-second delay from ResetGame or ShowWinScreen has elapsed.
         if(this.timer <=0 && this.state != ResetState.IDLE){
             if(this.state == ResetState.LOST){
                 this.state = ResetState.IDLE;
@@ -49,6 +47,7 @@ public class WhatsNextController : MonoBehaviour {
             }
 
             if(this.state == ResetState.SUCCESSFUL){
+                this.state = ResetState.IDLE;
                 this.platformGameReference.SetActive(true);
                 this.pongGameReference.SetActive(false);
             }
